@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class CameraScript : MonoBehaviour {
+	GameObject player;
+	Vector3 momentumVector;
 
 	// Use this for initialization
 	void Start () {

@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class CursorScript : MonoBehaviour {
+	Camera cam;
+	Vector3 cursorPos;
 
 	// Use this for initialization
 	void Start () {

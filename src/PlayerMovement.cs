@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class PlayerMovement : MonoBehaviour {
+	Rigidbody2D rigid;
+	GameObject Trail;
+	ParticleSystem trailSystem;
 
 	// Use this for initialization
 	void Start () {
