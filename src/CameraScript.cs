@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class CameraScript : MonoBehaviour {
+public class CameraScript : MonoBehaviour {
 	GameObject player;
 	Vector3 momentumVector;
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class CursorScript : MonoBehaviour {
+public class CursorScript : MonoBehaviour {
 	Camera cam;
 	Vector3 cursorPos;
 
