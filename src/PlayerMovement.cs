@@ -15,7 +15,7 @@ public class PlayerMovement : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		// Trail is reset every frame, so it only shows while thrust or boost is held.
-		trailSystem.startSpeed = 00;
+		trailSystem.startSpeed = 0;
 		trailSystem.emissionRate = 0;
 		if(Input.GetButton("Vertical")){
 			rigid.AddForce(Input.GetAxis("Vertical") * gameObject.transform.up);
