@@ -31,9 +31,9 @@ public class PlayerMovement : MonoBehaviour {
 		if(Input.GetButton("Dampen")){
 			rigid.AddForce(-rigid.velocity/2);
 		}
-		Vector3 relativePos = GameObject.Find("Cursor").transform.position;
+		Vector3 cursorPos = GameObject.Find("Cursor").transform.position;
 		// Keeps forward fixed and points the ship's up axis at the pointer, turning it in the 2D
 		// plane.
-		transform.rotation = Quaternion.LookRotation(transform.forward, (relativePos - transform.position));
+		transform.rotation = Quaternion.LookRotation(transform.forward, (cursorPos - transform.position));
 	}
 }
